@@ -17,7 +17,7 @@ public class PlayerShadow : MonoBehaviour
     
     void Update()
     {
-        float d = transform.position.y - terrainHeight - shadowVerticalOffset;
+        float d = transform.parent.position.y - terrainHeight - shadowVerticalOffset;
         gameObject.transform.localPosition = new Vector3
         (
             baseOffset.x,
