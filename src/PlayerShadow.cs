@@ -17,11 +17,11 @@ public class PlayerShadow : MonoBehaviour
     
     void Update()
     {
-        float d = transform.parent.position.y - terrainHeight - shadowVerticalOffset;
+        float distance = transform.parent.position.y - terrainHeight - shadowVerticalOffset;
         gameObject.transform.localPosition = new Vector3
         (
             baseOffset.x,
-            -d,
+            -distance,
             baseOffset.z
         );
 
